@@ -11,7 +11,7 @@ using Xamarin.Forms.Xaml;
 namespace Covid19Radar.Views
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class MenuPage : FlyoutPage
+    public partial class MenuPage : Xamarin.Forms.FlyoutPage
     {
         public MenuPage()
         {

@@ -1,7 +1,6 @@
 namespace Covid19Radar.Views
 {
     [Xamarin.Forms.Xaml.XamlCompilationAttribute(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
-    [Xamarin.Forms.Xaml.XamlFilePathAttribute("Views/Tutorial/TutorialPage4.xaml")]
     public partial class TutorialPage4 : Xamarin.Forms.ContentPage
     {
         public TutorialPage4()

@@ -1420,6 +1420,12 @@ namespace Covid19Radar.Resources {
             }
         }
         
+        public static string NotContactPageButtonText {
+            get {
+                return ResourceManager.GetString("NotContactPageButtonText", resourceCulture);
+            }
+        }
+        
         public static string NotContactPageDescription1 {
             get {
                 return ResourceManager.GetString("NotContactPageDescription1", resourceCulture);

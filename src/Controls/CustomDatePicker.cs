@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace Covid19Radar.Controls
+{
+    public class CustomDatePicker : DatePicker
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace Covid19Radar.Views
+{
+    public class NavigatePopoverWebView : WebView
+    {
+    }
+}
