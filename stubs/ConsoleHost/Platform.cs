@@ -59,7 +59,9 @@ namespace ConsoleHost
 
         public IIsolatedStorageFile GetUserStoreForApplication() => null;
 
-        public void OpenUriAction(Uri uri) => Console.WriteLine($"[browser] {uri}");
+        public void OpenUriAction(Uri uri)
+        {
+        }
 
         public void StartTimer(TimeSpan interval, Func<bool> callback)
         {

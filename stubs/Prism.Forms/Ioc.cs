@@ -2,6 +2,7 @@
 // Object creation is handed to Microsoft.Extensions.DependencyInjection.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Microsoft.Extensions.DependencyInjection;
 using Xamarin.Forms;
 
@@ -16,7 +17,6 @@ namespace Prism.Ioc
     {
         IContainerRegistry RegisterInstance(Type type, object instance);
         IContainerRegistry RegisterSingleton(Type from, Type to);
-        IContainerRegistry Register(Type from, Type to);
         IContainerRegistry RegisterForNavigation(Type view, string name);
         bool IsRegistered(Type type);
     }
@@ -28,8 +28,6 @@ namespace Prism.Ioc
         public static IContainerRegistry RegisterInstance<T>(this IContainerRegistry registry, T instance) => registry.RegisterInstance(typeof(T), instance);
 
         public static IContainerRegistry RegisterSingleton<TFrom, TTo>(this IContainerRegistry registry) where TTo : TFrom => registry.RegisterSingleton(typeof(TFrom), typeof(TTo));
-
-        public static IContainerRegistry Register<TFrom, TTo>(this IContainerRegistry registry) where TTo : TFrom => registry.Register(typeof(TFrom), typeof(TTo));
 
         public static IContainerRegistry RegisterForNavigation<TView>(this IContainerRegistry registry, string name = null) where TView : Page
             => registry.RegisterForNavigation(typeof(TView), name ?? typeof(TView).Name);
@@ -50,17 +48,15 @@ namespace Prism.Ioc
 
         public IContainerRegistry RegisterSingleton(Type from, Type to) => Add(ServiceDescriptor.Singleton(from, to));
 
-        public IContainerRegistry Register(Type from, Type to) => Add(ServiceDescriptor.Transient(from, to));
-
         public IContainerRegistry RegisterForNavigation(Type view, string name)
         {
             _pages[name] = view;
             return this;
         }
 
-        public bool IsRegistered(Type type) => _services.Exists(d => d.ServiceType == type);
+        public bool IsRegistered(Type type) => _services.Any(d => d.ServiceType == type);
 
-        public object Resolve(Type type) => Provider.GetService(type) ?? ActivatorUtilities.CreateInstance(Provider, type);
+        public object Resolve(Type type) => Provider.GetRequiredService(type);
 
         public object Create(Type type, params object[] arguments) => ActivatorUtilities.CreateInstance(Provider, type, arguments);
 
@@ -77,18 +73,6 @@ namespace Prism.Ioc
         {
             _services.Add(descriptor);
             return this;
-        }
-    }
-
-    internal static class ServiceCollectionExtensions
-    {
-        public static bool Exists(this IServiceCollection services, Predicate<ServiceDescriptor> match)
-        {
-            foreach (var descriptor in services)
-            {
-                if (match(descriptor)) return true;
-            }
-            return false;
         }
     }
 }
