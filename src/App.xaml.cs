@@ -51,7 +51,7 @@ namespace Covid19Radar
             foreach (var pair in uri.Query.TrimStart('?').Split('&'))
             {
                 var keyValue = pair.Split('=');
-                if (keyValue.Length == 2 && keyValue[0] == NotifyOtherPage.ProcessingNumberKey)
+                if (keyValue.Length == 2 && keyValue[0] == NotifyOtherPage.ProcessingNumberKey && StartPath().StartsWith(HomePath))
                 {
                     await NavigationService.NavigateAsync(HomePath + "/" + nameof(NotifyOtherPage), NotifyOtherPage.BuildNavigationParams(keyValue[1]));
                 }

@@ -87,5 +87,13 @@ namespace Covid19Radar.Tests
             phone.Tap(AppResources.NotifyOtherPageRadioButtonNo).Tap(AppResources.AgreeAndRegisterButton).Do("ok");
             Assert.Contains(AppResources.NotifyOtherPageDialogReturnHome, phone.Screen);
         }
+
+        [Fact]
+        public void AnAppLinkLeavesANewUserInTheTutorial()
+        {
+            using var phone = new TestPhone(settings => settings.ApiUrlBase = _server.Url);
+            phone.Do($"link https://app.example/open?processingNumber={_server.IssueNumber()}");
+            Assert.Equal(AppResources.TutorialPage2Title, phone.Title);
+        }
     }
 }
