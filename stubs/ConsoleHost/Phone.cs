@@ -60,7 +60,7 @@ namespace ConsoleHost
             {
                 _mainThread.Run(() => Command(words), () => _alert != null, _output);
             }
-            catch (Exception exception) when (exception is FormatException or ArgumentException or InvalidOperationException)
+            catch (Exception exception) when (exception is FormatException or OverflowException or ArgumentException or InvalidOperationException)
             {
                 _output.WriteLine($"? {exception.Message}");
             }
@@ -74,6 +74,7 @@ namespace ConsoleHost
                 : throw new ArgumentException("no such number on this screen");
             string Text() => words.Length > 2 ? words[2] : throw new ArgumentException($"{words[0]} needs a value");
             Screen();
+            if (_alert != null && words[0] is not ("ok" or "cancel")) throw new InvalidOperationException("a dialog is open: ok or cancel");
             switch (words[0])
             {
                 case "tap": Tap(Item()); break;
@@ -89,7 +90,7 @@ namespace ConsoleHost
                 case "back" when App.MainPage is FlyoutPage { IsPresented: true } flyout: flyout.IsPresented = false; break;
                 case "back": _ = new PageNavigationService(null).GoBackAsync(); break;
                 case "menu" when App.MainPage is FlyoutPage flyout: flyout.IsPresented = true; break;
-                case "link": App.SendOnAppLinkRequestReceived(new Uri(words[1])); break;
+                case "link": App.SendOnAppLinkRequestReceived(new Uri(words.Length > 1 ? words[1] : string.Empty)); break;
                 default: throw new ArgumentException($"'{string.Join(' ', words)}' does nothing here");
             }
         }
