@@ -1,6 +1,5 @@
 // Stand-ins for the phone's own services: its exposure-notification API (state kept in a file, keys generated)
 // and what Xamarin.Essentials would open on a phone (browser, e-mail, share, dialer, settings), printed instead.
-using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using Covid19Radar.Model;
@@ -88,7 +87,7 @@ namespace ConsoleHost
 
         private Task Save(bool enabled)
         {
-            var firstEnabled = State.FirstEnabled ?? (enabled ? DateTime.UtcNow : (DateTime?)null);
+            var firstEnabled = State.FirstEnabled ?? (enabled ? DateTime.UtcNow : null);
             File.WriteAllLines(_stateFile, new[] { enabled ? "on" : "off", firstEnabled?.ToString("o") ?? string.Empty });
             return Task.CompletedTask;
         }
