@@ -91,7 +91,7 @@ namespace Covid19Radar.Tests
         [Fact]
         public void AnAppLinkLeavesANewUserInTheTutorial()
         {
-            using var phone = new TestPhone(settings => settings.ApiUrlBase = _server.Url);
+            using var phone = new TestPhone();
             phone.Do($"link https://app.example/open?processingNumber={_server.IssueNumber()}");
             Assert.Equal(AppResources.TutorialPage2Title, phone.Title);
         }
